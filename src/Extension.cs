@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
